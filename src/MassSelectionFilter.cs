@@ -3,10 +3,7 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.UI.Selection;
-using HYOpeningCommon.opening;
 using HYOpeningCommon.OpeningEX;
-using HYOpeningCreate.GeometricOperation;
-using DataModel.DataPackage;
 using HYOpeningCreate.Cmd;
 
 namespace HYOpeningCreate.Cmd
