@@ -34,10 +34,6 @@ namespace Autodesk.Revit.DB
     }
 }
 
-namespace Autodesk.Revit.DB.Structure
-{
-}
-
 namespace Autodesk.Revit.UI.Selection
 {
     public interface ISelectionFilter
